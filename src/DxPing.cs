@@ -66,7 +66,7 @@ namespace Dx_Ping
 		public SoundPlayer SoundPlayer;
 		public Process Process;
 
-		public string ConfigFile = "DxPing.xml";
+		public string ConfigFile = constants.SettingFileName;
 
 		// inherit class initilize define
 		public DxPing(Startup StartOption)
@@ -299,7 +299,7 @@ namespace Dx_Ping
 						{
 							// Send throws rather than returning a status when, for example, the
 							// name cannot be resolved. The catch below reports that as "Unknown
-							// hosts".
+							// hosts" and counts it as a loss.
 							PingResult = ping.Send(hostlist[i].GetSendHost(),
 								PingTimeout,
 								PingBuffer,
@@ -415,6 +415,7 @@ namespace Dx_Ping
 							PingResultItems[0] = "NG";
 							PingResultItems[3] = string.Empty;
 							PingResultItems[4] = "Unknown hosts";
+							hostlist[i].AddLostcount();
 						}
 						// Must be set before the Invoke, because PingResultAdd and Action read
 						// host_id to find the host and its account row.
@@ -1277,7 +1278,7 @@ namespace Dx_Ping
 					this.deleteToolStripMenuItem.Enabled = false;
 				}
 				// Paste is offered only when the clipboard holds text.
-				this.pasteToolStripMenuItem.Enabled = Clipboard.GetDataObject().GetDataPresent(DataFormats.Text);
+				this.pasteToolStripMenuItem.Enabled = Clipboard.ContainsText();
 				this.selectAllToolStripMenuItem.Enabled = true;
 			}
 			else
@@ -1576,7 +1577,7 @@ namespace Dx_Ping
 				StreamWriter sw;
 				// The file name comes from Settings on every write, so a name derived from the
 				// date can move to a new file mid-run.
-				string filename = Set.GetLoggingFileName();
+				string filename = Set.GetLoggingFullFileName();
 				if (Set.LoggingFileType == 0) // type:NORMAL
 				{
 					if (System.IO.File.Exists(filename) == false)

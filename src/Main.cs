@@ -277,9 +277,9 @@ namespace Dx_Ping
             string sFileName = InitOpenFile;
 
             //ディレクトリ部分を取り除く
-            while (sFileName.IndexOf("\\") > -1)
+            while (sFileName.IndexOfAny(new char[] { '\\', '/' }) > -1)
             {
-                sFileName = sFileName.Substring(sFileName.IndexOf("\\") + 1);
+                sFileName = sFileName.Substring(sFileName.IndexOfAny(new char[] { '\\', '/' }) + 1);
             }
 
             // Only a lowercase ".txt" ending is removed; "hosts.TXT" or "hosts.csv" keeps its

@@ -18,10 +18,9 @@ namespace Dx_Ping
             Startup ts = new Startup(); 
             for (int i = 0; i < args.Length; i++)
             {
-                // An empty argument has no first character, so Substring(0, 1) throws here; any
-                // argument starting with "-" is parsed as a flag group, everything else as the
-                // host list file.
-                if (args[i].Substring(0, 1) == "-")
+                // Any argument starting with "-" is parsed as a flag group, everything else,
+                // an empty argument too, as the host list file.
+                if (args[i].StartsWith("-"))
                 {
 
                     int LEN = args[i].Length;

@@ -1,0 +1,127 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Dx_Ping.Tests
+{
+	/// <summary>
+	/// Starts the program as a user does (mono DxPing.exe ...) or builds its main window in this
+	/// process, and reaches the window's members as its menus and buttons do.
+	/// </summary>
+	static class Harness
+	{
+		// The build's copy, beside its .config and packages (xunit loads a shadow copy).
+		public static readonly string Exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DxPing.exe");
+
+		public static string NewFolder()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "dxping-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			return dir;
+		}
+
+		/// <summary>A config file holding the given Settings elements; one send per host, no wait.</summary>
+		public static string Config(string dir, string elements)
+		{
+			string file = Path.Combine(dir, "cfg.xml");
+			File.WriteAllText(file, "<?xml version=\"1.0\"?>\n<Settings>\n" +
+				"<SettingRequestCount>1</SettingRequestCount><SettingInterval>0</SettingInterval>" +
+				"<SettingBufferSize>32</SettingBufferSize><SettingTimeout>1000</SettingTimeout>" +
+				"<SettingTTL>64</SettingTTL><SettingDFbit>0</SettingDFbit><SettingRepeat>false</SettingRepeat>\n" +
+				elements + "\n</Settings>\n");
+			return file;
+		}
+
+		public static string Hosts(string dir, string text)
+		{
+			string file = Path.Combine(dir, "hosts.txt");
+			File.WriteAllText(file, text);
+			return file;
+		}
+
+		/// <summary>Runs DxPing.exe under Mono in dir; the process must end by itself.</summary>
+		public static Process Start(string dir, params string[] args)
+		{
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Exe + "\"");
+			foreach (string a in args) psi.Arguments += " \"" + a + "\"";
+			psi.WorkingDirectory = dir;
+			psi.UseShellExecute = false;
+			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			return Process.Start(psi);
+		}
+
+		public static int Run(string dir, params string[] args)
+		{
+			using (Process p = Start(dir, args))
+			{
+				Assert.True(p.WaitForExit(60000), "DxPing did not end by itself");
+				return p.ExitCode;
+			}
+		}
+
+		/// <summary>Waits for a top-level window of that title, as xdotool finds it on the display.</summary>
+		public static string FindWindow(string title)
+		{
+			ProcessStartInfo psi = new ProcessStartInfo("xdotool", "search --sync --name \"^" + title + "$\"");
+			psi.UseShellExecute = false;
+			psi.RedirectStandardOutput = true;
+			using (Process p = Process.Start(psi))
+			{
+				if (!p.WaitForExit(20000)) { p.Kill(); return null; }
+				return p.StandardOutput.ReadToEnd().Trim();
+			}
+		}
+
+		/// <summary>The main window, built in this process from a config file and a host list.</summary>
+		public static DxPing Window(string config, string hosts)
+		{
+			Startup s = new Startup();
+			s.config = true;
+			s.configFile = config;
+			s.loadListfile = hosts != null;
+			s.Listfile = hosts;
+			DxPing form = new DxPing(s);
+			form.Show();
+			Pump(() => true);
+			return form;
+		}
+
+		public static T Get<T>(object o, string field)
+		{
+			return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		}
+
+		/// <summary>Calls an event handler, as a click on its menu item or button does.</summary>
+		public static void Click(object o, string handler)
+		{
+			o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null,
+				new Type[] { typeof(object), typeof(EventArgs) }, null).Invoke(o, new object[] { null, EventArgs.Empty });
+		}
+
+		/// <summary>Runs the message loop until done() holds, for 30 s at most.</summary>
+		public static void Pump(Func<bool> done)
+		{
+			Stopwatch sw = Stopwatch.StartNew();
+			do
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			} while (!done() && sw.ElapsedMilliseconds < 30000);
+			Application.DoEvents();
+			Assert.True(done(), "timed out");
+		}
+
+		/// <summary>Executes the ping as Control > Execute does and waits for the run to end.</summary>
+		public static void Execute(DxPing form, string handler = "SendPing")
+		{
+			Click(form, handler);
+			Pump(() => Get<ToolStripMenuItem>(form, "MenuExecutePing").Enabled);
+		}
+	}
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Xunit;
+
+namespace Dx_Ping.Tests
+{
+	/// <summary>The built DxPing.exe, started under Mono the way a user starts it.</summary>
+	public class ProgramTests
+	{
+		[Fact]
+		public void ExecuteAndCloseLogsEachReplyIntoTheLogFolderAndWritesTheConfigBack()
+		{
+			string dir = Harness.NewFolder();
+			string logs = Path.Combine(dir, "logs");
+			Directory.CreateDirectory(logs);
+			string cfg = Harness.Config(dir, "<LoggingAutoSave>true</LoggingAutoSave><LoggingFileType>0</LoggingFileType>" +
+				"<LoggingDirectory>" + logs + "</LoggingDirectory>");
+			string hosts = Harness.Hosts(dir, "# loopback only\nlocalhost -b this machine\n127.0.0.1 loopback address\n");
+
+			Assert.Equal(0, Harness.Run(dir, "-e", "-c", "-f", cfg, hosts));
+
+			string log = Path.Combine(logs, "hosts_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+			string[] rows = File.ReadAllLines(log).Where(l => l.StartsWith("|OK|") || l.StartsWith("|NG|")).ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.Matches(@"^\|OK\|.*\|localhost +\|127\.0\.0\.1 +\|Time: .*\| this machine +\|$", rows[0]);
+			Assert.Matches(@"^\|OK\|.*\|127\.0\.0\.1 +\|127\.0\.0\.1 +\|.*\|loopback address +\|$", rows[1]);
+
+			Settings written;
+			using (FileStream stream = File.OpenRead(cfg))
+			{
+				written = (Settings)new XmlSerializer(typeof(Settings)).Deserialize(stream);
+			}
+			Assert.Equal(hosts, written.InitOpenFile);
+			Assert.True(written.LoggingAutoSave);
+			Assert.Equal(1m, written.SettingRequestCount);
+		}
+
+		[Fact]
+		public void EmptyArgumentIsTakenAsTheListFile()
+		{
+			string dir = Harness.NewFolder();
+			string cfg = Harness.Config(dir, "<LoggingAutoSave>true</LoggingAutoSave><LoggingDirectory>" + dir + "</LoggingDirectory>");
+
+			Assert.Equal(0, Harness.Run(dir, "-e", "-c", "-f", cfg, ""));
+
+			// "" is the list file's name; it can't be opened, so the run pings the list shown at
+			// start, and the log's name has no list name in it.
+			string log = File.ReadAllText(Path.Combine(dir, "_" + DateTime.Now.ToString("yyyyMMdd") + ".log"));
+			Assert.Contains("\"OK\"", log);
+			Assert.Contains("\"localhost\"", log);
+		}
+
+		[Theory]
+		[InlineData("-h")]
+		[InlineData("-")]
+		[InlineData("-cc")]
+		[InlineData("-x")]
+		public void HelpOptionsShowTheCommandLineHelp(string option)
+		{
+			using (Process p = Harness.Start(Harness.NewFolder(), option))
+			{
+				try
+				{
+					Assert.NotEmpty(Harness.FindWindow("Command Line Help"));
+				}
+				finally
+				{
+					p.Kill();
+				}
+			}
+		}
+
+		[Fact]
+		public void VersionOptionOpensAboutAndClosingItEndsTheProgram()
+		{
+			using (Process p = Harness.Start(Harness.NewFolder(), "-v"))
+			{
+				string window = Harness.FindWindow("About DxPing");
+				Assert.NotEmpty(window);
+				// A click on its OK button.
+				Process.Start("xdotool", "mousemove --window " + window + " 142 68 click 1").WaitForExit();
+				Assert.True(p.WaitForExit(20000));
+			}
+		}
+	}
+}
