@@ -26,15 +26,18 @@ namespace Dx_Ping.Tests
 			return dir;
 		}
 
-		/// <summary>A config file holding the given Settings elements; one send per host, no wait.</summary>
+		/// <summary>A config file holding the given Settings elements; by default one send per host, no wait.</summary>
 		public static string Config(string dir, string elements)
 		{
+			string[] defaults = { "SettingRequestCount>1", "SettingInterval>0", "SettingBufferSize>32",
+				"SettingTimeout>1000", "SettingTTL>64", "SettingDFbit>0", "SettingRepeat>false" };
+			foreach (string d in defaults)
+			{
+				string name = d.Substring(0, d.IndexOf('>'));
+				if (!elements.Contains("<" + name + ">")) elements += "<" + d + "</" + name + ">";
+			}
 			string file = Path.Combine(dir, "cfg.xml");
-			File.WriteAllText(file, "<?xml version=\"1.0\"?>\n<Settings>\n" +
-				"<SettingRequestCount>1</SettingRequestCount><SettingInterval>0</SettingInterval>" +
-				"<SettingBufferSize>32</SettingBufferSize><SettingTimeout>1000</SettingTimeout>" +
-				"<SettingTTL>64</SettingTTL><SettingDFbit>0</SettingDFbit><SettingRepeat>false</SettingRepeat>\n" +
-				elements + "\n</Settings>\n");
+			File.WriteAllText(file, "<?xml version=\"1.0\"?>\n<Settings>" + elements + "</Settings>\n");
 			return file;
 		}
 
