@@ -192,7 +192,7 @@ namespace Dx_Ping
 			this.tabControl1.Multiline = true;
 			this.tabControl1.Name = "tabControl1";
 			this.tabControl1.SelectedIndex = 0;
-			this.tabControl1.Size = new System.Drawing.Size(500, 260);
+			this.tabControl1.Size = new System.Drawing.Size(620, 260);
 			this.tabControl1.TabIndex = 0;
 			// 
 			// TabBasic
@@ -696,7 +696,7 @@ namespace Dx_Ping
 			// ButtonOK
 			// 
 			this.ButtonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.ButtonOK.Location = new System.Drawing.Point(330, 282);
+			this.ButtonOK.Location = new System.Drawing.Point(450, 282);
 			this.ButtonOK.Name = "ButtonOK";
 			this.ButtonOK.Size = new System.Drawing.Size(88, 25);
 			this.ButtonOK.TabIndex = 1;
@@ -706,7 +706,7 @@ namespace Dx_Ping
 			// ButtonCancel
 			// 
 			this.ButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.ButtonCancel.Location = new System.Drawing.Point(424, 282);
+			this.ButtonCancel.Location = new System.Drawing.Point(544, 282);
 			this.ButtonCancel.Name = "ButtonCancel";
 			this.ButtonCancel.Size = new System.Drawing.Size(88, 25);
 			this.ButtonCancel.TabIndex = 2;
@@ -716,7 +716,7 @@ namespace Dx_Ping
 			// 
 			this.AcceptButton = this.ButtonOK;
 			this.CancelButton = this.ButtonCancel;
-			this.ClientSize = new System.Drawing.Size(524, 319);
+			this.ClientSize = new System.Drawing.Size(644, 319);
 			this.Controls.Add(this.tabControl1);
 			this.Controls.Add(this.ButtonOK);
 			this.Controls.Add(this.ButtonCancel);

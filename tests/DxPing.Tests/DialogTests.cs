@@ -138,6 +138,23 @@ namespace Dx_Ping.Tests
 		}
 
 		[Fact]
+		public void SoundAlertsPlayTheFileChosenForFailureOrSuccess()
+		{
+			string dir = Harness.NewFolder();
+			string fail = Path.Combine(dir, "fail.wav"), success = Path.Combine(dir, "success.wav");
+			string cfg = Harness.Config(dir, "<FailActionSound>true</FailActionSound><FailActionSoundFile>" + fail + "</FailActionSoundFile>" +
+				"<SuccessActionSound>true</SuccessActionSound><SuccessActionSoundFile>" + success + "</SuccessActionSoundFile>");
+			using (DxPing form = Harness.Window(cfg, Harness.Hosts(dir, "localhost\n")))
+			{
+				Harness.Execute(form);
+				Assert.Equal(success, form.SoundPlayer.SoundLocation);
+				Harness.Get<TextBox>(form, "HostList").Text = "nowhere.invalid\n";
+				Harness.Execute(form);
+				Assert.Equal(fail, form.SoundPlayer.SoundLocation);
+			}
+		}
+
+		[Fact]
 		public void InvisibleStartForcesTheTrayIconAndShowRestores()
 		{
 			string dir = Harness.NewFolder();

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -118,6 +119,38 @@ namespace Dx_Ping.Tests
 			} while (!done() && sw.ElapsedMilliseconds < 30000);
 			Application.DoEvents();
 			Assert.True(done(), "timed out");
+		}
+
+		/// <summary>Answers the next window of that title when it opens, as the user would.</summary>
+		public static void Answer(string title, Action<Form> answer)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+				if (window == null) return;
+				timer.Dispose();
+				answer(window);
+			};
+			timer.Start();
+		}
+
+		public static void Press(Form window, string button)
+		{
+			window.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+		}
+
+		/// <summary>Answers the next file dialog: a file type (1 the first, 0 as it is) and a file name.</summary>
+		public static void AnswerFileDialog(string title, string file, int type)
+		{
+			Answer(title, dialog =>
+			{
+				ComboBox[] boxes = dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToArray();
+				if (type > 0) boxes[0].SelectedIndex = type - 1;
+				boxes[1].Text = file;
+				Press(dialog, title == "Open" ? "Open" : "Save");
+			});
 		}
 
 		/// <summary>Executes the ping as Control > Execute does and waits for the run to end.</summary>
