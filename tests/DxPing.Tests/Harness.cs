@@ -69,19 +69,6 @@ namespace Dx_Ping.Tests
 			}
 		}
 
-		/// <summary>Waits for a top-level window of that title, as xdotool finds it on the display.</summary>
-		public static string FindWindow(string title)
-		{
-			ProcessStartInfo psi = new ProcessStartInfo("xdotool", "search --sync --name \"^" + title + "$\"");
-			psi.UseShellExecute = false;
-			psi.RedirectStandardOutput = true;
-			using (Process p = Process.Start(psi))
-			{
-				if (!p.WaitForExit(20000)) { p.Kill(); return null; }
-				return p.StandardOutput.ReadToEnd().Trim();
-			}
-		}
-
 		/// <summary>The main window, built in this process from a config file and a host list.</summary>
 		public static DxPing Window(string config, string hosts)
 		{

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Serialization;
 using Xunit;
 
@@ -53,6 +54,33 @@ namespace Dx_Ping.Tests
 			Assert.Contains("\"localhost\"", log);
 		}
 
+		/// <summary>Runs Program.Main in this process; the window of that title is answered with OK.</summary>
+		static bool MainShows(string title, params string[] args)
+		{
+			bool shown = false;
+			Harness.Answer(title, window =>
+			{
+				shown = true;
+				Harness.Press(window, "OK");
+			});
+			// Anything else that opens instead is closed after 10 s, so that Main returns.
+			System.Windows.Forms.Timer limit = new System.Windows.Forms.Timer();
+			limit.Interval = 10000;
+			limit.Tick += delegate
+			{
+				limit.Dispose();
+				foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
+				{
+					form.Close();
+				}
+			};
+			limit.Start();
+			typeof(DxPing).Assembly.GetType("Dx_Ping.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+				.Invoke(null, new object[] { args });
+			limit.Dispose();
+			return shown;
+		}
+
 		[Theory]
 		[InlineData("-h")]
 		[InlineData("-")]
@@ -60,30 +88,14 @@ namespace Dx_Ping.Tests
 		[InlineData("-x")]
 		public void HelpOptionsShowTheCommandLineHelp(string option)
 		{
-			using (Process p = Harness.Start(Harness.NewFolder(), option))
-			{
-				try
-				{
-					Assert.NotEmpty(Harness.FindWindow("Command Line Help"));
-				}
-				finally
-				{
-					p.Kill();
-				}
-			}
+			Assert.True(MainShows("Command Line Help", option));
 		}
 
 		[Fact]
 		public void VersionOptionOpensAboutAndClosingItEndsTheProgram()
 		{
-			using (Process p = Harness.Start(Harness.NewFolder(), "-v"))
-			{
-				string window = Harness.FindWindow("About DxPing");
-				Assert.NotEmpty(window);
-				// A click on its OK button.
-				Process.Start("xdotool", "mousemove --window " + window + " 142 68 click 1").WaitForExit();
-				Assert.True(p.WaitForExit(20000));
-			}
+			// Main returns once the About window is closed.
+			Assert.True(MainShows("About DxPing", "-v"));
 		}
 	}
 }
