@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +7,7 @@ using Xunit;
 
 namespace Dx_Ping.Tests
 {
-	/// <summary>The built DxPing.exe, started under Mono the way a user starts it.</summary>
+	/// <summary>The command line: the built DxPing.exe started under Mono, and Program.Main.</summary>
 	public class ProgramTests
 	{
 		[Fact]
