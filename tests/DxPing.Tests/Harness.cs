@@ -50,19 +50,14 @@ namespace Dx_Ping.Tests
 		}
 
 		/// <summary>Runs DxPing.exe under Mono in dir; the process must end by itself.</summary>
-		public static Process Start(string dir, params string[] args)
+		public static int Run(string dir, params string[] args)
 		{
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Exe + "\"");
 			foreach (string a in args) psi.Arguments += " \"" + a + "\"";
 			psi.WorkingDirectory = dir;
 			psi.UseShellExecute = false;
 			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-			return Process.Start(psi);
-		}
-
-		public static int Run(string dir, params string[] args)
-		{
-			using (Process p = Start(dir, args))
+			using (Process p = Process.Start(psi))
 			{
 				Assert.True(p.WaitForExit(60000), "DxPing did not end by itself");
 				return p.ExitCode;
