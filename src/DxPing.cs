@@ -876,39 +876,39 @@ namespace Dx_Ping
 			while (true)
 			{
 				if (StopBit) break;
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON1;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON1);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON2;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON2);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON3;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON3);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON4;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON4);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON5;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON5);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON6;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON6);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON7;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON7);
 				Thread.Sleep(100);
 				if (StopBit) break;
 
-				notifyIcon1.Icon = Dx_Ping.Properties.Resources.ICON8;
+				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON8);
 			}
 			try
 			{
-				notifyIcon1.Icon = icon;
+				SetHiddenIcon(icon);
 			}
 			catch
 			{
@@ -916,6 +916,21 @@ namespace Dx_Ping
 
 		}
 
+
+		/// <summary>
+		/// Sets the tray icon on the UI thread, which may be painting the old one. Fails quietly
+		/// before the window handle exists (-e starts the run in the constructor) or after close.
+		/// </summary>
+		private void SetHiddenIcon(Icon icon)
+		{
+			try
+			{
+				Invoke(new DelegateThread(delegate { notifyIcon1.Icon = icon; }));
+			}
+			catch
+			{
+			}
+		}
 
 		private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
 		{
