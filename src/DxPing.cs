@@ -906,14 +906,7 @@ namespace Dx_Ping
 
 				SetHiddenIcon(Dx_Ping.Properties.Resources.ICON8);
 			}
-			try
-			{
-				SetHiddenIcon(icon);
-			}
-			catch
-			{
-			}
-
+			SetHiddenIcon(icon);
 		}
 
 
