@@ -112,6 +112,12 @@ namespace Dx_Ping
 				{
 					StatusMessage.Text = "Setting file XML Error:" + Message.Message;
 				}
+				// A value that does not fit its field, such as a word for a number, keeps the
+				// defaults too.
+				catch (InvalidOperationException Message)
+				{
+					StatusMessage.Text = "Setting file XML Error:" + Message.Message;
+				}
 				stream.Close();
 				// Per-list settings live beside the host list as "<list file>.xml" and override
 				// the global ones when the option is on.
@@ -139,6 +145,12 @@ namespace Dx_Ping
 					}
 					catch (XmlException Message)
 					{
+						stream.Close();
+						StatusMessage.Text = "Setting file XML Error:" + Message.Message;
+					}
+					catch (InvalidOperationException Message)
+					{
+						stream.Close();
 						StatusMessage.Text = "Setting file XML Error:" + Message.Message;
 					}
 				}
@@ -692,7 +704,17 @@ namespace Dx_Ping
 						SoundPlayer = null;
 					}
 					SoundPlayer = new SoundPlayer(Set.FailActionSoundFile);
-					SoundPlayer.Play();
+					// Load reads the file now, so a file that can't be read fails here on every
+					// runtime; it is reported and the account row is still updated.
+					try
+					{
+						SoundPlayer.Load();
+						SoundPlayer.Play();
+					}
+					catch (Exception Message)
+					{
+						StatusMessage.Text = "Sound file Error:" + Message.Message;
+					}
 				}
 				if (Set.FailActionProgram == true)
 				{
@@ -753,7 +775,15 @@ namespace Dx_Ping
 						SoundPlayer = null;
 					}
 					SoundPlayer = new SoundPlayer(Set.SuccessActionSoundFile);
-					SoundPlayer.Play();
+					try
+					{
+						SoundPlayer.Load();
+						SoundPlayer.Play();
+					}
+					catch (Exception Message)
+					{
+						StatusMessage.Text = "Sound file Error:" + Message.Message;
+					}
 				}
 				if (Set.SuccessActionProgram == true)
 				{

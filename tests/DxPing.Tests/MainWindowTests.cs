@@ -175,6 +175,12 @@ namespace Dx_Ping.Tests
 				Assert.Equal("127.0.0.1 edited\n", Harness.Get<TextBox>(form, "HostList").Text);
 				Assert.Equal(4m, Harness.Get<NumericUpDown>(form, "SettingRequestCount").Value);
 			}
+			// A value in <list>.xml that does not fit its field leaves the config's values.
+			File.WriteAllText(hosts + ".xml", File.ReadAllText(hosts + ".xml").Replace(">4<", ">four<"));
+			using (DxPing form = Harness.Window(cfg, null))
+			{
+				Assert.Equal(1m, Harness.Get<NumericUpDown>(form, "SettingRequestCount").Value);
+			}
 		}
 
 		[Fact]
@@ -192,6 +198,13 @@ namespace Dx_Ping.Tests
 				Assert.Equal(777m, Harness.Get<NumericUpDown>(form, "SettingTimeout").Value);
 				Assert.True(Harness.Get<RadioButton>(form, "SettingNextHost").Checked);
 				Assert.False(Harness.Get<RadioButton>(form, "SettingNextSame").Checked);
+			}
+
+			// A value that does not fit its field: the window still starts, with the defaults.
+			File.WriteAllText(cfg, File.ReadAllText(cfg).Replace(">777<", ">slow<"));
+			using (form = Harness.Window(cfg, null))
+			{
+				Assert.Equal(5000m, Harness.Get<NumericUpDown>(form, "SettingTimeout").Value);
 			}
 		}
 
