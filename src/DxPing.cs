@@ -596,33 +596,33 @@ namespace Dx_Ping
 							buf1 = buf2;
 							findpos = buf1.Length;
 						}
-                        // Resolve options map to codes 1..6 and are removed from the comment text.
-                        // Any other first token is kept as part of the comments. Example: "host1
-                        // -b4 core" gives code 2 and comments " core".
+                        // Resolve options map to the SendList modes and are removed from the
+                        // comment text. Any other first token is kept as part of the comments.
+                        // Example: "host1 -b4 core" gives BEFORE_DNS4 and comments " core".
                         switch (buf1)
                         {
                             case "-b":
-                                hostlist[i].resolve_control = 1;
+                                hostlist[i].resolve_control = SendList.BEFORE_DNS;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                             case "-b4":
-                                hostlist[i].resolve_control = 2;
+                                hostlist[i].resolve_control = SendList.BEFORE_DNS4;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                             case "-b6":
-                                hostlist[i].resolve_control = 3;
+                                hostlist[i].resolve_control = SendList.BEFORE_DNS6;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                             case "-e":
-                                hostlist[i].resolve_control = 4;
+                                hostlist[i].resolve_control = SendList.EVERY_DNS;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                             case "-e4":
-                                hostlist[i].resolve_control = 5;
+                                hostlist[i].resolve_control = SendList.EVERY_DNS4;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                             case "-e6":
-                                hostlist[i].resolve_control = 6;
+                                hostlist[i].resolve_control = SendList.EVERY_DNS6;
                                 buf2 = buf2.Substring(findpos);
                                 break;
                         }
