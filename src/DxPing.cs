@@ -900,7 +900,6 @@ namespace Dx_Ping
 		private void AnimetedHiddenIcon()
 		{
 			if (Set.OptionBasicHidenIconBlink == false) return;
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(DxPing));
 			Icon icon = notifyIcon1.Icon;
 
 			while (true)
