@@ -215,9 +215,9 @@ namespace Dx_Ping
 			PingBuffer = new byte[(int)SettingBufferSize.Value];
 			// Payload is filled with 0xAA bytes, for example 32 bytes by default. A size of 0
 			// sends an empty payload.
-			for (decimal i = 0; i < SettingBufferSize.Value; i++)
+			for (int i = 0; i < SettingBufferSize.Value; i++)
 			{
-				PingBuffer[(int)i] = 0xAA;
+				PingBuffer[i] = 0xAA;
 			}
 			PingTimeout = (int)SettingTimeout.Value;
 			PingOption.DontFragment = (SettingDFbit.SelectedIndex == 1);
@@ -1481,9 +1481,9 @@ namespace Dx_Ping
 
 			// make ping options
 			PingBuffer = new byte[(int)this.SettingBufferSize.Value];
-			for (decimal i = 0; i < SettingBufferSize.Value; i++)
+			for (int i = 0; i < SettingBufferSize.Value; i++)
 			{
-				PingBuffer[(int)i] = 0xAA;
+				PingBuffer[i] = 0xAA;
 			}
 			PingTimeout = (int)this.SettingTimeout.Value;
 			PingOption.DontFragment = (this.SettingDFbit.SelectedIndex == 1);
