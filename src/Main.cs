@@ -261,8 +261,6 @@ namespace Dx_Ping
         //ファイル名をシンプルバージョンで返します。
         public string GetLoggingFileName()
         {
-            // The flag is inverted because the Hosts parameter means "drop the host list name",
-            // while LoggingFileNameHostsList means "keep it".
             return GetLoggingFileName(!LoggingFileNameHostsList
                                         , LoggingFileNameLeft
                                         , LoggingFileNameDateFormat
@@ -270,7 +268,7 @@ namespace Dx_Ping
         }
 
         //ファイル名を物量で指定して返します。
-        public string GetLoggingFileName(bool Hosts, string Left, string Date, string Right)
+        public string GetLoggingFileName(bool OmitHostsList, string Left, string Date, string Right)
         {
             // With the defaults, "C:\\work\\defaulthosts.txt" and yyyyMMdd give
             // "defaulthosts_20240105.log" for that day.
@@ -290,7 +288,7 @@ namespace Dx_Ping
             }
 
             //ホストリスト名のままで記録したいとき省く
-            if (Hosts == true)
+            if (OmitHostsList == true)
             {
                 sFileName = String.Empty;
             }
