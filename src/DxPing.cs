@@ -44,7 +44,7 @@ namespace Dx_Ping
 		private string[] PingResultItems = new string[6] { "", "", "", "", "", "" };
 		private int PingSendCount = 1;
 		private int HostLoopCount = 1;
-		private int TickTimeDev;
+		private int NextStartTick;
 		private int RetryTime;
 		/// <summary>
 		/// True means idle or stop requested. EnableChange(false) clears it to arm a run; the
@@ -834,7 +834,7 @@ namespace Dx_Ping
 			Worker = (BackgroundWorker)sender;
 
 			// check next start time
-			TickTimeDev = Environment.TickCount + RetryTime;
+			NextStartTick = Environment.TickCount + RetryTime;
 
 			// Read once, so toggling Repeat during a run does not change this run.
 			bool loopflag = SettingCheckRepeat.Checked;
@@ -859,10 +859,10 @@ namespace Dx_Ping
 				// The wait is done in 200 ms slices so a stop is seen within about 200 ms, then
 				// the remainder is slept. Adding RetryTime to the old target keeps a fixed
 				// schedule with no drift.
-				if (buftime < TickTimeDev)
+				if (buftime < NextStartTick)
 				{
 					// current time is old
-					while ((TickTimeDev - buftime) > 200)
+					while ((NextStartTick - buftime) > 200)
 					{
 						System.Threading.Thread.Sleep(200);
 						if (StopBit == true)
@@ -871,21 +871,21 @@ namespace Dx_Ping
 						}
 						buftime = Environment.TickCount;
 					}
-					// estimate TickTimeder old
-					int sleeptime = TickTimeDev - buftime;
+					// time left until NextStartTick
+					int sleeptime = NextStartTick - buftime;
 					if (sleeptime < 0)
 					{
 						sleeptime = 0;
 					}
 					Thread.Sleep(sleeptime);
 					// update next send time
-					TickTimeDev = TickTimeDev + RetryTime;
+					NextStartTick = NextStartTick + RetryTime;
 				}
 				else
 				{
 					// If a pass took longer than the repeat time, the next start is counted from
 					// now instead of trying to catch up.
-					TickTimeDev = buftime + RetryTime;
+					NextStartTick = buftime + RetryTime;
 				}
 			} while (loopflag == true);
 			// Reached only when not repeating, so the icon thread and later checks see the run as
