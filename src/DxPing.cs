@@ -1512,20 +1512,20 @@ namespace Dx_Ping
 
 			}
 			// Stays true when no row is selected; the run is then abandoned and the UI unlocked.
-			bool sel = true;
+			bool noneselected = true;
 			for (int i = 0; i < ListViewAccount.Items.Count; i++)
 			{
 				if (ListViewAccount.Items[i].Selected == true)
 				{
 					hostlist[i].SetSendFlag(true);
-					sel = false;
+					noneselected = false;
 				}
 				else
 				{
 					hostlist[i].SetSendFlag(false);
 				}
 			}
-			if (sel == true)
+			if (noneselected == true)
 			{
 				EnableChange(true);
 				return;
